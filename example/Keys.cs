@@ -1,7 +1,13 @@
 #:project ../src
 using DevExpress.Xpf.NavBar.Themes;
 
-Type[] views = [typeof(NavigationPaneThemeKeys), typeof(SideBarThemeKeys)];
-foreach (var name in args)
-	foreach (var view in views.Where(view => Enum.IsDefined(view, name)).DefaultIfEmpty())
-		Console.WriteLine(view == null ? $"\"{name}\" is no key" : $"{view.Name} {name} {(int)Enum.Parse(view, name)}");
+foreach (var name in args) {
+	var found = false;
+	foreach (var view in new[] { typeof(NavigationPaneThemeKeys), typeof(SideBarThemeKeys) })
+		if (Enum.IsDefined(view, name)) {
+			found = true;
+			Console.WriteLine($"{view.Name} {name} {(int)Enum.Parse(view, name)}");
+		}
+	if (!found)
+		Console.WriteLine($"\"{name}\" is no key");
+}
